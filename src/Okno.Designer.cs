@@ -71,7 +71,7 @@ namespace PrawoArchimedesa
             // 
             this.box1.Image = ((System.Drawing.Image)(resources.GetObject("box1.Image")));
             this.box1.InitialImage = ((System.Drawing.Image)(resources.GetObject("box1.InitialImage")));
-            this.box1.Location = new System.Drawing.Point(338, 130);
+            this.box1.Location = new System.Drawing.Point(332, 130);
             this.box1.Name = "box1";
             this.box1.Size = new System.Drawing.Size(50, 56);
             this.box1.TabIndex = 2;

@@ -16,9 +16,7 @@ namespace PrawoArchimedesa
         private void zwieksz1_Click(object sender, EventArgs e)
         {
             // Each ballast step moves the body 60 px; step k rests at Y = 130 + 60·k (k = 0..8),
-            // so 130 is the empty-ballast rest position and 610 the deepest. The designer places
-            // box1 at X 338, but every handler uses X 332, so the first click also shifts it 6 px
-            // sideways.
+            // so 130 is the empty-ballast rest position and 610 the deepest.
             int Pozycja_ciała = 130;
             // Ballast figures grow by 640 kg and 80 kg/m^3 per step; density is mass divided by 8,
             // e.g. 640 / 8 = 80.

@@ -65,6 +65,42 @@ namespace PrawoArchimedesa.Tests
         }
 
         [Fact]
+        public void ZwiekszPrzechodziKrokamiOdZeraDoOsmiu()
+        {
+            using (Okno okno = NoweOkno())
+            {
+                Control cialo = Kontrolka(okno, "box1");
+                // Before the first click the body stands in the handlers' column, scaled like the
+                // rest of the designer layout (6 px wide font there) to the font in use.
+                Assert.Equal((int)System.Math.Round(332 * okno.CurrentAutoScaleDimensions.Width / 6F), cialo.Left);
+                for (int krok = 1; krok <= 8; krok++)
+                {
+                    Kliknij(okno, "zwieksz" + krok);
+                    Assert.Equal(new Point(332, 130 + 60 * krok), cialo.Location);
+                    SprawdzKrok(okno, krok);
+                }
+            }
+        }
+
+        [Fact]
+        public void ZmniejszWracaKrokamiOdOsmiuDoZera()
+        {
+            using (Okno okno = NoweOkno())
+            {
+                for (int krok = 1; krok <= 8; krok++)
+                {
+                    Kliknij(okno, "zwieksz" + krok);
+                }
+                for (int krok = 7; krok >= 0; krok--)
+                {
+                    Kliknij(okno, "zmniejsz" + (krok + 1));
+                    Assert.Equal(new Point(332, 130 + 60 * krok), Kontrolka(okno, "box1").Location);
+                    SprawdzKrok(okno, krok);
+                }
+            }
+        }
+
+        [Fact]
         public void InfoOtwieraNoweOknoPrzyKazdymKliknieciu()
         {
             using (Okno okno = NoweOkno())
