@@ -106,7 +106,7 @@ namespace PrawoArchimedesa
             this.label_box.Size = new System.Drawing.Size(192, 65);
             this.label_box.TabIndex = 5;
             this.label_box.Text = "Informacje o materiale:\r\nMasa: 3988 kg\r\nObjętość: 8 m^3\r\nGęstość: 498,5 kg/m^3\r\n" +
-    "Objętość ciała zanurzonego: 4 kg/m^3";
+    "Objętość ciała zanurzonego: 4 m^3";
             // 
             // label_balast
             // 
@@ -115,7 +115,7 @@ namespace PrawoArchimedesa
             this.label_balast.Name = "label_balast";
             this.label_balast.Size = new System.Drawing.Size(113, 52);
             this.label_balast.TabIndex = 6;
-            this.label_balast.Text = "Informacja o balaście: \r\nMasa: 0 kg\r\nObjętość: 0kg/m^3\r\nGęstość: 0kg/m^3";
+            this.label_balast.Text = "Informacja o balaście: \r\nMasa: 0 kg\r\nObjętość: 0 m^3\r\nGęstość: 0kg/m^3";
             // 
             // label_wynik
             // 

@@ -20,7 +20,7 @@ namespace PrawoArchimedesa
             int Pozycja_ciała = 130;
             // Ballast figures grow by 640 kg and 80 kg/m^3 per step; density is mass divided by 8,
             // e.g. 640 / 8 = 80.
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 640 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 80 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 640 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 80 kg/m^3";
             // The loop runs to completion inside the click handler without yielding, so the form
             // does not repaint between steps and only the final position (190 here) is seen; the
             // loop's effect equals a single Location assignment.
@@ -41,7 +41,7 @@ namespace PrawoArchimedesa
         {
             // Restores the texts the designer shows at start-up, apart from spacing in the units,
             // so step 0 looks the same after going back.
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 0 kg" + "\r\nObjętość: 0 kg/m^3" + "\r\nGęstość: 0 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 0 kg" + "\r\nObjętość: 0 m^3" + "\r\nGęstość: 0 kg/m^3";
             for (int Pozycja_ciała = 190; Pozycja_ciała >= 130; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -56,7 +56,7 @@ namespace PrawoArchimedesa
         }
         private void zwieksz2_Click(object sender, EventArgs e)
         {
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 1280 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 160 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 1280 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 160 kg/m^3";
             for (int Pozycja_ciała = 190; Pozycja_ciała <= 250; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -72,7 +72,7 @@ namespace PrawoArchimedesa
         {
             // Unlike the other handlers, this one does not set label_wynik; it relies on the text
             // already showing "any depth" from step 2, which uses the same message.
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 640 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 80 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 640 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 80 kg/m^3";
             for (int Pozycja_ciała = 250; Pozycja_ciała >= 190; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -84,7 +84,7 @@ namespace PrawoArchimedesa
         }
         private void zwieksz3_Click(object sender, EventArgs e)
         {
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 1920 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 240 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 1920 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 240 kg/m^3";
             for (int Pozycja_ciała = 250; Pozycja_ciała <= 310; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -106,7 +106,7 @@ namespace PrawoArchimedesa
             zmniejsz2.Visible = true;
             zmniejsz3.Visible = false;
             zwieksz4.Visible = false;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 1280 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 160 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 1280 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 160 kg/m^3";
             for (int Pozycja_ciała = 310; Pozycja_ciała >= 250; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -114,7 +114,7 @@ namespace PrawoArchimedesa
         }
         private void zwieksz4_Click(object sender, EventArgs e)
         {
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 2560 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 320 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 2560 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 320 kg/m^3";
             for (int Pozycja_ciała = 310; Pozycja_ciała <= 370; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -134,7 +134,7 @@ namespace PrawoArchimedesa
             zwieksz5.Visible = false;
             label_wynik.ForeColor = System.Drawing.Color.Blue;
             label_wynik.Text = "Ciało pływa na dowolnej głębokości!";
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 1920 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 240 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 1920 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 240 kg/m^3";
             for (int Pozycja_ciała = 370; Pozycja_ciała >= 310; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -144,7 +144,7 @@ namespace PrawoArchimedesa
         {
             // Step 5 (400 kg/m^3 ballast) is the first one reported as sinking; steps 1–4 report
             // floating at any depth and step 0 floating on the surface.
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 3200 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 400 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 3200 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 400 kg/m^3";
             for (int Pozycja_ciała = 370; Pozycja_ciała <= 430; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -162,7 +162,7 @@ namespace PrawoArchimedesa
             zmniejsz4.Visible = true;
             zmniejsz5.Visible = false;
             zwieksz6.Visible = false;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 2560 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 320 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 2560 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 320 kg/m^3";
             for (int Pozycja_ciała = 430; Pozycja_ciała >= 370; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -178,7 +178,7 @@ namespace PrawoArchimedesa
             zwieksz6.Visible = false;
             zmniejsz6.Visible = true;
             zwieksz7.Visible = true;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 3840 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 480 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 3840 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 480 kg/m^3";
             for (int Pozycja_ciała = 430; Pozycja_ciała <= 490; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -192,7 +192,7 @@ namespace PrawoArchimedesa
             zwieksz6.Visible = true;
             zmniejsz5.Visible = true;
             zmniejsz6.Visible = false;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 3200 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 400 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 3200 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 400 kg/m^3";
             for (int Pozycja_ciała = 490; Pozycja_ciała >= 430; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -206,7 +206,7 @@ namespace PrawoArchimedesa
             zmniejsz6.Visible = false;
             zwieksz8.Visible = true;
             zmniejsz7.Visible = true;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 4480 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 560 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 4480 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 560 kg/m^3";
             for (int Pozycja_ciała = 490; Pozycja_ciała <= 550; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -220,7 +220,7 @@ namespace PrawoArchimedesa
             zmniejsz6.Visible = true;
             zwieksz8.Visible = false;
             zwieksz7.Visible = true;
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 3840 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 480 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 3840 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 480 kg/m^3";
             for (int Pozycja_ciała = 550; Pozycja_ciała >= 490; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -233,7 +233,7 @@ namespace PrawoArchimedesa
         /// </summary>
         private void zwieksz8_Click(object sender, EventArgs e)
         {
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 5120 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 640 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 5120 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 640 kg/m^3";
             for (int Pozycja_ciała = 550; Pozycja_ciała <= 610; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
@@ -250,7 +250,7 @@ namespace PrawoArchimedesa
         /// </summary>
         private void zmniejsz8_Click(object sender, EventArgs e)
         {
-            label_balast.Text = "Informacja o balaście: \r\nMasa: 4480 kg" + "\r\nObjętość: 8 kg/m^3" + "\r\nGęstość: 560 kg/m^3";
+            label_balast.Text = "Informacja o balaście: \r\nMasa: 4480 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 560 kg/m^3";
             for (int Pozycja_ciała = 610; Pozycja_ciała >= 550; Pozycja_ciała--)
             {
                 box1.Location = new Point(332, Pozycja_ciała);

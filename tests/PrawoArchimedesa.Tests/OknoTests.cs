@@ -43,7 +43,9 @@ namespace PrawoArchimedesa.Tests
         // Checks what the handlers set for ballast step k (0..8), apart from the body's position.
         private static void SprawdzKrok(Okno okno, int krok)
         {
-            Assert.Contains("\r\nMasa: " + (640 * krok) + " kg\r\n", Kontrolka(okno, "label_balast").Text);
+            string balast = Kontrolka(okno, "label_balast").Text;
+            Assert.Contains("\r\nMasa: " + (640 * krok) + " kg\r\n", balast);
+            Assert.Contains("\r\nObjętość: " + (krok == 0 ? 0 : 8) + " m^3\r\n", balast);
             Control wynik = Kontrolka(okno, "label_wynik");
             string tekst = krok == 0 ? Powierzchnia : krok <= 4 ? Glebokosc : Tonie;
             Color kolor = krok == 0 ? Color.Lime : krok <= 4 ? Color.Blue : Color.Red;
