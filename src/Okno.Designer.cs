@@ -51,7 +51,7 @@ namespace PrawoArchimedesa
             this.zwieksz8 = new System.Windows.Forms.Button();
             this.zmniejsz7 = new System.Windows.Forms.Button();
             this.zmniejsz8 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_info = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.picture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.box1)).BeginInit();
             this.SuspendLayout();
@@ -309,22 +309,22 @@ namespace PrawoArchimedesa
             this.zmniejsz8.Visible = false;
             this.zmniejsz8.Click += new System.EventHandler(this.zmniejsz8_Click);
             // 
-            // button1
+            // button_info
             // 
-            this.button1.Location = new System.Drawing.Point(168, 63);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(50, 25);
-            this.button1.TabIndex = 23;
-            this.button1.Text = "Info";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_info.Location = new System.Drawing.Point(168, 63);
+            this.button_info.Name = "button_info";
+            this.button_info.Size = new System.Drawing.Size(50, 25);
+            this.button_info.TabIndex = 23;
+            this.button_info.Text = "Info";
+            this.button_info.UseVisualStyleBackColor = true;
+            this.button_info.Click += new System.EventHandler(this.button_info_Click);
             // 
             // Okno
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 761);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button_info);
             this.Controls.Add(this.zmniejsz8);
             this.Controls.Add(this.zmniejsz7);
             this.Controls.Add(this.zwieksz8);
@@ -383,6 +383,6 @@ namespace PrawoArchimedesa
         private System.Windows.Forms.Button zwieksz8;
         private System.Windows.Forms.Button zmniejsz7;
         private System.Windows.Forms.Button zmniejsz8;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_info;
     }
 }

@@ -263,7 +263,7 @@ namespace PrawoArchimedesa
         /// <summary>
         /// Opens a new, non-modal Form2 on every click, so repeated clicks open several windows.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void button_info_Click(object sender, EventArgs e)
         {
             Form2 form = new Form2();
             form.Show();

@@ -107,8 +107,8 @@ namespace PrawoArchimedesa.Tests
         {
             using (Okno okno = NoweOkno())
             {
-                Kliknij(okno, "button1");
-                Kliknij(okno, "button1");
+                Kliknij(okno, "button_info");
+                Kliknij(okno, "button_info");
                 Form2[] informacje = Application.OpenForms.OfType<Form2>().ToArray();
                 try
                 {
