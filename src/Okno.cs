@@ -17,14 +17,13 @@ namespace PrawoArchimedesa
         {
             // Each ballast step moves the body 60 px; step k rests at Y = 130 + 60·k (k = 0..8),
             // so 130 is the empty-ballast rest position and 610 the deepest.
-            int Pozycja_ciała = 130;
             // Ballast figures grow by 640 kg and 80 kg/m^3 per step; density is mass divided by 8,
             // e.g. 640 / 8 = 80.
             label_balast.Text = "Informacja o balaście: \r\nMasa: 640 kg" + "\r\nObjętość: 8 m^3" + "\r\nGęstość: 80 kg/m^3";
             // The loop runs to completion inside the click handler without yielding, so the form
             // does not repaint between steps and only the final position (190 here) is seen; the
             // loop's effect equals a single Location assignment.
-            for (Pozycja_ciała = 130; Pozycja_ciała <= 190; Pozycja_ciała++)
+            for (int Pozycja_ciała = 130; Pozycja_ciała <= 190; Pozycja_ciała++)
             {
                 box1.Location = new Point(332, Pozycja_ciała);
             }
